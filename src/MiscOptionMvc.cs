@@ -18,12 +18,13 @@ namespace BaseMVC
         }
 
         /// <summary>
-        /// The event is raised with this object as the sender. The sender parameter is not used.
+        /// The caller's sender is passed through as the event source. Nothing happens when nobody is
+        /// subscribed.
         /// </summary>
         public void NotifyOnUserPrivilegeChanged(object sender, UserPrivilegeChangedEventArgs e)
         {
             if (UserPrivilegeChangedEventHandler != null)
-                UserPrivilegeChangedEventHandler(this, e);
+                UserPrivilegeChangedEventHandler(sender, e);
         }
     }
 }
