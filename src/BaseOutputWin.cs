@@ -18,7 +18,7 @@ namespace BaseMVC
         private Func<bool> mClearOutputFunc;
         private Func<bool> mShowOutputFunc;
         private Func<string, bool> mShowOutputMessageFunc;
-        private Func<string, System.Drawing.Color, bool> mShowOutputMessageByColorFunc;
+        private Func<string, Color, bool> mShowOutputMessageByColorFunc;
 
         internal BaseOutputWin(BaseMvc _basemvc)
         {
@@ -54,7 +54,7 @@ namespace BaseMVC
         /// <summary>
         /// 輸出文字至Output(指定顏色)
         /// </summary>
-        public bool ShowOutputMessageByColor(string _strMsg, System.Drawing.Color _color)
+        public bool ShowOutputMessageByColor(string _strMsg, Color _color)
         {
             // The color is forwarded as given. No default is applied when the callback is missing.
             return mShowOutputMessageByColorFunc == null ? false : mShowOutputMessageByColorFunc(_strMsg, _color);
@@ -67,6 +67,6 @@ namespace BaseMVC
         public Func<bool> ClearOutputFunc { set { this.mClearOutputFunc = value; } }
         public Func<bool> ShowOutputFunc { set { this.mShowOutputFunc = value; } }
         public Func<string, bool> ShowOutputMessageFunc { set { this.mShowOutputMessageFunc = value; } }
-        public Func<string, System.Drawing.Color, bool> ShowOutputMessageByColorFunc { set { this.mShowOutputMessageByColorFunc = value; } }
+        public Func<string, Color, bool> ShowOutputMessageByColorFunc { set { this.mShowOutputMessageByColorFunc = value; } }
     }
 }

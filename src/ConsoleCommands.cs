@@ -23,7 +23,7 @@ namespace BaseMVC
         public void NoticeLoadProject(string projectName)
         {
             if (LoadProjectEvent != null)
-                LoadProjectEvent(this, new BaseMVC.EventArg.LoadProjectEventArgs(projectName));
+                LoadProjectEvent(this, new LoadProjectEventArgs(projectName));
         }
         #endregion
 

@@ -4,7 +4,7 @@ using BaseMVC.Interface;
 
 namespace BaseMVC.EventArg
 {
-    public class LoadProjectEventArgs : System.EventArgs
+    public class LoadProjectEventArgs : EventArgs
     {
         private String projectName;
 
@@ -20,7 +20,7 @@ namespace BaseMVC.EventArg
     /// The copy in the constructor separates these args from the caller's list. A null list throws
     /// ArgumentNullException.
     /// </summary>
-    public class FailCommandEventArgs : System.EventArgs
+    public class FailCommandEventArgs : EventArgs
     {
         private List<string> cmdStings;
 
@@ -34,7 +34,7 @@ namespace BaseMVC.EventArg
     /// <summary>
     /// This has the same copy and null behavior as FailCommandEventArgs.
     /// </summary>
-    public class ToolCommandEventArgs : System.EventArgs
+    public class ToolCommandEventArgs : EventArgs
     {
         private List<string> cmdStings;
 

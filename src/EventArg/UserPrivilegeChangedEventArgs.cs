@@ -2,7 +2,7 @@ using System;
 
 namespace BaseMVC.EventArg
 {
-    public class UserPrivilegeChangedEventArgs : System.EventArgs
+    public class UserPrivilegeChangedEventArgs : EventArgs
     {
         private String oldUserPrivilege;
         private String currUserPrivilege;
