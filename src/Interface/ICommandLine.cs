@@ -1,6 +1,5 @@
 namespace BaseMVC.Interface
 {
-    using BaseMVC.EventArg;
     using System.Collections.Generic;
 
     public interface ICommandLine
