@@ -11,7 +11,7 @@ namespace BaseMVC.EventArg
     /// </summary>
     public class GetAllDictinctTagRecordFromDBCancellableArgs
     {
-        #region private filed
+        #region Private field
         private string mTableName = String.Empty;
         private string mSqlWhere = String.Empty;
         /// <summary>
